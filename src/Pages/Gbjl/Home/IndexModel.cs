@@ -1,5 +1,4 @@
 using Zalvotia.Ics.Gbjl.Infos;
-using Zalvotia.Ics.Gbjl.Models;
 using System;
 using System.Threading.Tasks;
 

@@ -1,0 +1,7 @@
+namespace Zalvotia.Ics.Gbjl.Infos.Dtos
+{
+    public class GbjlMemberDto
+    {
+        public string Name { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Zalvotia.Ics.Gbjl.Localization
+{
+    public class GbjlResource
+    {
+    }
+}
