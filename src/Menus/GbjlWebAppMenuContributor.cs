@@ -21,8 +21,7 @@ namespace Zalvotia.Ics.Gbjl.Web.Menus
 
             // Without the Gbjl.Home permission no entry is added, so the main menu has no link to
             // the home page.
-            var canHome = await context.IsGrantedAsync("Gbjl.Home");
-            if (canHome)
+            if (await context.IsGrantedAsync("Gbjl.Home"))
             {
                 context.Menu.Items.Add(new ApplicationMenuItem("Gbjl.Home", l["Menu:Gbjl"], "/Gbjl/Home"));
             }
